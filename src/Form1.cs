@@ -1,0 +1,800 @@
+using System;
+using System.Data;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.IO;
+
+
+namespace DalteNex
+{
+    public partial class Form1 : Form
+    {
+
+        #region constructor and open video and initilize datatable
+
+        //inilialiase table  
+        DataTable table = new DataTable();
+        //constructor do initilise form and then open video
+        public Form1()
+        {
+            // The table is bound to the grid here, before the video dialog opens. Every handler
+            // reads columns by position: 0 Num, 1 Start, 2 End, 3 Text.
+            InitializeComponent();
+            initializeDataTable();
+            openvideo();
+            lblSubtitle.Text = "";
+        }
+        /// <summary>
+        /// initilize table witha all column and then sets the datasource to gridview
+        /// </summary>
+        private void initializeDataTable()
+        {
+            // Start and End are strings shaped hh:mm:ss,fff, e.g. 00:01:05,120. They are compared
+            // as strings elsewhere, which matches time order only while every value keeps this
+            // zero-padded 12-character form.
+            DataColumn auto = new DataColumn();
+            auto.DataType = System.Type.GetType("System.Int32");
+            auto.ColumnName = "Num";
+            table.Columns.Add(auto);
+            auto = new DataColumn();
+            auto.DataType = System.Type.GetType("System.String");
+            auto.ColumnName = "Start";
+            table.Columns.Add(auto);
+            auto = new DataColumn();
+            auto.DataType = System.Type.GetType("System.String");
+            auto.ColumnName = "End";
+            table.Columns.Add(auto);
+            auto = new DataColumn();
+            auto.DataType = System.Type.GetType("System.String");
+            auto.ColumnName = "Text";
+            table.Columns.Add(auto);
+            
+            dataGridView1.DataSource = table;
+            dataGridView1.Columns[0].Width = 50;
+            dataGridView1.Columns[1].Width = 100;
+            dataGridView1.Columns[2].Width = 100;
+            dataGridView1.Columns[3].Width = 410;
+        }
+        //open video and play from beginning
+       private void openvideo()
+        {
+           
+            if (openVideoDialog.ShowDialog() == DialogResult.OK)
+            {
+                axWindowsMediaPlayer1.URL = openVideoDialog.FileName;
+                // Setting URL starts playback by default. Stopping leaves the new video at its
+                // beginning until the user plays it.
+                axWindowsMediaPlayer1.Ctlcontrols.stop();
+            }
+            else
+            {
+                // On cancel the player keeps whatever it had loaded before.
+                MessageBox.Show("Can not open File");
+            }
+
+        }
+
+        #endregion
+
+        #region tableschanges and add row and edit row
+        
+        /// <summary>
+        /// addrow with number 10 ms gap start and end
+        /// </summary> 
+        private void btnAddRow_Click(object sender, EventArgs e)
+        {
+            //set values
+            DataRow newrow = table.NewRow();
+            // New rows are always appended, so the number is the count plus one.
+            newrow[0] = table.Rows.Count + 1;//set No.
+            TimeSpan t = getcurrenttime();
+            //for first
+            if (t.Ticks == 0)
+            {
+                // A zero TimeSpan prints as "00:00:00" with no fraction, which the 12-character
+                // cut below cannot take. Starting at 10 ms avoids that.
+                t = new TimeSpan(0,0,0,0,10);
+            }
+            if (table.Rows.Count > 0)
+            {
+                //if lesser that last end 
+                if (t.ToString().Replace('.', ',').CompareTo(table.Rows[table.Rows.Count - 1][2].ToString()) < 0)
+                {
+                    // A new line never starts before the previous line's end. Both texts begin
+                    // with zero-padded hh:mm:ss, so the string comparison follows time order.
+                    t = converttotimespan(table.Rows[table.Rows.Count - 1][2].ToString());
+                }
+                //change last end if on equal
+                if (table.Rows[table.Rows.Count - 1][1].ToString() == table.Rows[table.Rows.Count - 1][2].ToString() || alsoChangeEnd && alsoChangeStart)
+                {
+                    // The previous line is closed at the new start only if its end still equals
+                    // its start, or if no end has been set by hand since the last add.
+                    table.Rows[table.Rows.Count - 1][2]=t.ToString().Replace('.', ',').Substring(0, 12);
+                }
+                //add 10 milisecond is start and end is same
+                if (t.ToString().Replace('.', ',').Substring(0, 12) == table.Rows[table.Rows.Count - 1][2].ToString())
+                {
+                    // Keep a 10 ms gap so the two lines never share a boundary. Example: previous
+                    // end 00:00:05,000 and player at 4.2 s gives a start of 00:00:05,010.
+                    TimeSpan plus = new TimeSpan(0, 0, 0, 0, 10);
+                    t = t.Add(plus);
+                }
+            }
+            // TimeSpan text "00:00:05.0100000" becomes "00:00:05,010". The line starts with zero
+            // length; its end is set later.
+            newrow[1] = t.ToString().Replace('.', ',').Substring(0, 12);//start
+            newrow[2] = t.ToString().Replace('.', ',').Substring(0, 12);//end
+            try
+            {
+                // Clipboard access throws ExternalException when another process holds the
+                // clipboard, and ThreadStateException off an STA thread. A marker text is stored
+                // instead.
+                newrow[3] = Clipboard.GetText().Trim();
+            }
+            catch (ExternalException efe)
+            {
+                newrow[3] = "RunTime Exception";
+            }
+            catch (System.Threading.ThreadStateException e1)
+            {
+                newrow[3] = "Threading Exception";
+            }
+            //addrow ui
+            table.Rows.Add(newrow);
+            //focus new rwo
+            dataGridView1.Rows[table.Rows.Count - 1].Selected = true;
+            // Selecting the new row fires SelectionChanged. That rewrites txtEnd and clears
+            // alsoChangeEnd through txtEnd_TextChanged, so the flags are reset at the end.
+            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+            //seek to current time
+            TimeSpan ts = converttotimespan(dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[1].Value.ToString());
+            // The player position is in seconds. Example: 00:01:05,120 gives 65.12.
+            double d = ts.Hours * 3600 + ts.Minutes * 60 + ts.Seconds + ts.Milliseconds / 1000.0;
+            axWindowsMediaPlayer1.Ctlcontrols.currentPosition = d;
+            axWindowsMediaPlayer1.Ctlcontrols.play();
+            //restore to default
+            alsoChangeEnd = true;
+            alsoChangeStart = true;
+
+        }
+        //get current time of the player
+        private TimeSpan getcurrenttime()
+        {
+            TimeSpan t = convertdoubletotime(axWindowsMediaPlayer1.Ctlcontrols.currentPosition);
+            return t;
+        }
+        //convert double to timespan
+        private TimeSpan convertdoubletotime(double d)
+        {
+            // Example: 3725.25 gives 1 h, 2 min, 5 s.
+            int hours = (int)d / 3600;
+            int minutes = (int)(d - hours * 3600) / 60;
+            int seconds = (int)(d - hours * 3600) - minutes * 60;
+            int mili;
+            try
+            {
+                // Milliseconds are the first three digits after the last '.' of the number's text.
+                // If that substring cannot be taken, they fall back to zero.
+                mili = Convert.ToInt32(d.ToString().Substring(d.ToString().LastIndexOf('.') + 1, 3));
+            }
+            catch (ArgumentOutOfRangeException oor)
+            {
+                mili = 0;
+            }
+            string s = hours.ToString("D2") + ":" + minutes.ToString("D2") + ":" + seconds.ToString("D2") + "." + mili.ToString("D3");
+            // The date is only a carrier and is discarded. Only the time of day is returned, so
+            // the result stays under 24 hours.
+            DateTime dt = Convert.ToDateTime("1/2/0001 " + s + " AM");
+            return dt.TimeOfDay;
+        }
+        //show values of the selected row on selection change
+        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        {
+            // Filling the three text boxes fires their TextChanged handlers. They write the same
+            // values back into the row and clear alsoChangeEnd.
+            if (table.Rows.Count > 0)
+            {
+                //show value
+                txtStart.Text = dataGridView1.SelectedCells[1].Value.ToString();
+                txtEnd.Text = dataGridView1.SelectedCells[2].Value.ToString();
+                txtSubtitle.Text = dataGridView1.SelectedCells[3].Value.ToString();
+                
+            }
+        }
+       
+        //if we want end and start and text should change
+        //start change not 
+        //end not change
+        private bool alsoChangeEnd = true;
+        /// <summary>
+        /// alsoChangeEnd goes false on any change to txtEnd. Adding a row or pressing the
+        /// start-back button sets it true again.
+        /// </summary>
+        private bool alsoChangeStart = true;
+        /// <summary>
+        /// The grid is read-only; all edits reach the row through these text boxes, without
+        /// validation. Format problems surface in the error check.
+        /// </summary>
+        private void txtStart_TextChanged(object sender, EventArgs e)
+        {
+            dataGridView1.SelectedCells[1].Value = txtStart.Text;
+        }
+        private void txtEnd_TextChanged(object sender, EventArgs e)
+        {
+            dataGridView1.SelectedCells[2].Value = txtEnd.Text;
+            alsoChangeEnd = false;
+        }
+        private void txtSubtitle_TextChanged(object sender, EventArgs e)
+        {
+            dataGridView1.SelectedCells[3].Value = txtSubtitle.Text;
+        }
+
+        //timespan converter
+        private TimeSpan converttotimespan(String s)
+        {
+            // Takes the stored hh:mm:ss,fff form. The comma is turned back into a dot for parsing.
+            DateTime dt= Convert.ToDateTime("1/2/0001 " +s.Replace(',','.')  + " AM");
+            return dt.TimeOfDay;
+        }
+
+        /// <summary>
+        /// Button Pre Start decrease start of current subtitile by milisecond given and keep end of above before it
+        /// </summary> 
+        private void btnPreStart_Click(object sender, EventArgs e)
+        {
+            // The start moves back by the step value, but only while the result stays above 10 ms.
+            TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
+            TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
+            TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
+            alsoChangeEnd = true;
+            //change particular start value
+            ts = ts.Subtract(change);
+            if ((ts > zero) == true)
+            {
+                txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+                dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            }
+            //chage above end start
+            if (dataGridView1.SelectedCells[0].RowIndex > 0)
+            {
+                // If the row above now ends after this start, its end is pulled back to 10 ms
+                // before it. Example: start 5,000 with step 100 gives 4,900, and an above end of
+                // 4,950 becomes 4,890.
+                TimeSpan above = converttotimespan(dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex - 1].Cells[2].Value.ToString());
+                if ((above > ts) == true)
+                {
+                    above = ts;
+                    TimeSpan minus = new TimeSpan(0, 0, 0, 0, 10);
+                    above = above.Subtract(minus);
+                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex - 1].Cells[2].Value = above.ToString().Replace('.', ',').Substring(0, 12);
+
+                }
+            }
+        }
+        /// <summary>
+        /// Button Next Start increase value of start and end of current subtitile by milisecond given
+        /// </summary> 
+        private void btnNextStart_Click(object sender, EventArgs e)
+        {
+            // Moving the start later also drags the end along when the end would fall at or before
+            // the start, so end >= start holds.
+            TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
+            TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
+            ts = ts.Add(change);
+            txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+            dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            TimeSpan endtime = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
+            if (endtime <= ts)
+            {
+                dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+                txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+            }
+        }
+        /// <summary>
+        /// Button Pre End decrease value of effect
+        /// </summary> 
+        private void btnPreEnd_Click(object sender, EventArgs e)
+        {
+            // The end moves back by the step value but not to 10 ms or below. If the start is then
+            // after the end, the start is pulled to the end.
+            TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
+            TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
+            TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
+            ts = ts.Subtract(change);
+            if ((ts > zero) == true)
+            {
+                txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+                dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            }
+            TimeSpan start = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
+            if ((start > ts) == true)
+            {
+                dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+                txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+            }
+        }
+        /// <summary>
+        /// Button Next End increse value of effect
+        /// </summary> 
+        private void btnNextEnd_Click(object sender, EventArgs e)
+        {
+            // Moving the end later pushes the next row's start to 10 ms after it whenever they
+            // would overlap.
+            TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
+            TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
+            ts = ts.Add(change);
+            txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+            dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            if (dataGridView1.SelectedCells[0].RowIndex < table.Rows.Count - 1)
+            {
+                TimeSpan nextstart = converttotimespan(dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value.ToString());
+                if ((nextstart < ts) == true)
+                {
+                    TimeSpan plus = new TimeSpan(0, 0, 0, 0, 10);
+                    nextstart = ts.Add(plus);
+                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value = nextstart.ToString().Replace('.', ',').Substring(0, 12);
+
+                }
+            }
+        }
+
+        #endregion
+
+        #region menu option and video and timer
+        //Exit
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+        //Edit Start
+        private void btneditStart_Click(object sender, EventArgs e)
+        {
+            // Writing txtStart updates the row first, so the comparison below already sees the new
+            // start. An end earlier than it is raised to match.
+            txtStart.Text = getcurrenttime().ToString().Replace('.', ',').Substring(0,12);
+            if (table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString().CompareTo(table.Rows[dataGridView1.SelectedCells[0].RowIndex][2]) > 0)
+                txtEnd.Text = table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString();
+        }
+
+        //open video
+        private void openVideoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            openvideo();
+        }
+
+        //saving subtile
+        private void saveSubtileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The check only shows a message; saving goes on whatever it finds.
+            checkForErrorToolStripMenuItem_Click(sender, e);
+            // dot > 0 skips names without an extension. The default save name is the video path
+            // without its extension.
+            int dot = openVideoDialog.FileName.LastIndexOf('.');
+            if (dot > 0)
+                saveSubtitleDialog.FileName = openVideoDialog.FileName.Substring(0, dot);
+            if (saveSubtitleDialog.ShowDialog() == DialogResult.OK)
+            {
+                using (StreamWriter sw = new StreamWriter(saveSubtitleDialog.FileName))
+                {
+                    for (int rowCount = 0; rowCount < table.Rows.Count; ++rowCount)
+                    {
+                        // Numbers are written from row order, not from the Num column. Each block
+                        // is number, "start --> end", text, and then a blank line.
+                        sw.WriteLine(rowCount + 1);
+                        sw.WriteLine(table.Rows[rowCount][1] + " --> " + table.Rows[rowCount][2]);
+                        sw.WriteLine(table.Rows[rowCount][3].ToString().Trim());
+                        sw.WriteLine("");
+
+
+                    }
+                    sw.Close();
+                }
+            }
+            
+        }
+        //show subtitle of current time
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            String endtime;
+            try
+            {
+                // A position on a whole second prints with no fraction, so the 12-character cut
+                // throws. That tick is skipped.
+                endtime = getcurrenttime().ToString().Replace('.', ',').Substring(0, 12);
+            }
+            catch (ArgumentOutOfRangeException tor)
+            {
+                return;
+            }
+            int rowCount;
+            for (rowCount = 0; rowCount < table.Rows.Count; ++rowCount)
+            {
+                // The first row with start <= now < end wins, using string comparison on the
+                // fixed-width form.
+                if (!(table.Rows[rowCount][1].ToString().CompareTo(endtime) > 0) && table.Rows[rowCount][2].ToString().CompareTo(endtime) > 0)
+                {
+                    lblSubtitle.Text = table.Rows[rowCount][3].ToString();
+                    // Selecting the row fires SelectionChanged, so the text boxes follow playback.
+                    dataGridView1.Rows[rowCount].Selected = true;
+                    dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                    break;
+                }
+            }
+            if (rowCount == table.Rows.Count)
+            {
+                lblSubtitle.Text = "";
+            }
+        }
+       private void axWindowsMediaPlayer1_PlayStateChange(object sender, AxWMPLib._WMPOCXEvents_PlayStateChangeEvent e)
+        {
+            //if video play start the timer to put subtitle
+            if (axWindowsMediaPlayer1.playState == WMPLib.WMPPlayState.wmppsPlaying)
+            {
+                // The label updates only while playing, so on pause it keeps its last text.
+                timer1.Start();
+            }
+            else timer1.Stop();
+        }
+        //open subtitle
+        private void openSubtitleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openSubtitleDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            opensubtitle(openSubtitleDialog.FileName);   
+
+        }
+        //open subtitle opening table
+       private void opensubtitle(String filepath)
+       {
+        StreamReader srr = null;
+        lblSubtitle.Text = "";
+        try
+        {
+            // The file is opened before the table is cleared. A file that cannot be opened leaves
+            // the current lines intact.
+            srr = new StreamReader(filepath);
+        }
+        catch (Exception r)
+        {
+            MessageBox.Show("The file could not be read:");
+            return;
+        }
+        String email;
+        DataRow newrow;
+        int type=0;
+        using (StreamReader sr = srr)
+        {
+            int rowcount = -1;
+            
+            table.Clear();            
+            try
+            {
+                // At end of file ReadLine returns null and Trim throws NullReferenceException. The
+                // catch below treats that as the end of input, so the loop never ends by its own
+                // test.
+                while ((email = sr.ReadLine().Trim()) != null)
+                {
+                    #region mm
+                    //srt file format
+                    //4 lines stucture
+                    /*0: Number(It doesnot Matter)
+                      1: DateTime
+                      2: Text
+                      3: Blank Line
+                     */
+                    //only integer,datetime,text are processed rest are ignored
+
+                    // if empty lines 
+
+                    if (email == String.Empty)
+                    {
+                        //if number discard
+                        if (type == 0)
+                        { continue; }
+                        //if datetime discard
+                        if (type == 1)
+                        { continue; }
+                        //if text end type
+                        if (type == 2)
+                        {
+                            // A blank line after text ends the line block only if the next line
+                            // parses as an integer. Otherwise that line is kept as more text of
+                            // the same subtitle.
+                            email = sr.ReadLine().Trim();
+
+                            //if Integer
+                            try
+                            { Convert.ToInt32(email); type = 0; }
+
+                            //if text
+                            catch (FormatException fr)
+                            { type = 2; }
+                        }
+                    }
+                    //if text read text not blank
+                    if (type == 2)
+                    {
+                        // Multi-line text is joined with CRLF.
+                        if (table.Rows[rowcount][3].ToString() == "")
+                            table.Rows[rowcount][3] = email;
+                        else
+                            table.Rows[rowcount][3]  += "\r\n" + email;
+                    }
+                    //id dateime filter and read
+                    if (type == 1)
+                    {
+                        // Fixed positions: in "00:00:01,000 --> 00:00:04,000" the start is chars
+                        // 0–11 and the end chars 17–28, since the arrow with its spaces takes 5
+                        // chars.
+                        table.Rows[rowcount][1] = email.Substring(0, 12);
+                        table.Rows[rowcount][2] = email.Substring(17, 12);
+                        type = 2;
+                    }
+                    //if Integer
+                    if (type == 0)
+                    {
+                        // Any non-blank line in this state counts as the number. The file's own
+                        // number is dropped, and rows are renumbered from 1.
+                        rowcount++;
+                        newrow = table.NewRow();
+                        table.Rows.Add(newrow);
+                        table.Rows[rowcount][0] = rowcount + 1;
+                        type = 1;
+                    }
+                    #endregion
+                }
+            }
+            catch (NullReferenceException e1)
+            {
+                //if nonempty load value else do nothing all blank
+                if (table.Rows.Count > 0)
+                {
+                    // The first row is selected only here, after the whole file has been read.
+                    txtStart.Text = table.Rows[0][1].ToString();
+                    txtEnd.Text = table.Rows[0][2].ToString();
+                    txtSubtitle.Text = table.Rows[0][3].ToString();
+                    dataGridView1.Rows[0].Selected = true;
+                    dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                }
+            }
+        }
+       }
+
+       #endregion
+
+        #region about subtitle tip and more
+        //clicking change table focus
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            dataGridView1.Rows[e.RowIndex].Selected = true;
+            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+        }
+        //play on double click
+        private void dataGridView1_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            TimeSpan ts = converttotimespan(dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString());
+            double d = ts.Hours * 3600 + ts.Minutes * 60 + ts.Seconds + ts.Milliseconds / 1000.0;
+            axWindowsMediaPlayer1.Ctlcontrols.currentPosition = d;
+            axWindowsMediaPlayer1.Ctlcontrols.play();
+        }
+        //renumber in order
+        private void dataGridView1_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            // Rows from the removed index on shift up one and are renumbered from there.
+            int i = e.RowIndex;
+            if (table.Rows.Count > 0)
+            {
+                for (; i < table.Rows.Count; ++i)
+                {
+                    table.Rows[i][0] = i + 1;
+                }
+            }
+            else
+            {
+                table.Clear();
+            }
+        }
+            //checkinhgg simple error’ST-TIME’ IS GREATER THAN OR EQUAL TO ’END- TIME
+        private void checkForErrorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int i = 0;
+            for (; i < table.Rows.Count; ++i)
+            {
+                // Renumbers as it goes. It stops at the first problem found and reports that row,
+                // 1-based.
+                if (Convert.ToInt32(table.Rows[i][0]) != i + 1)
+                {
+                    table.Rows[i][0] = i + 1;
+                }
+                if (table.Rows[i][1].ToString().CompareTo(table.Rows[i][2].ToString()) == 0)
+                {
+                    MessageBox.Show("Start time is same as End Time in row"+ (i+1));
+                    return;
+                }
+                if (table.Rows[i][1].ToString().CompareTo(table.Rows[i][2].ToString()) > 0)
+                {
+                    MessageBox.Show("Start time is greater than End Time in row" +(i+1));
+                    return;
+                }
+                if (i > 0)
+                {
+                    // Each line must start at or after the previous line's end.
+                    if (table.Rows[i][1].ToString().CompareTo(table.Rows[i - 1][2].ToString()) < 0)
+                    {
+                        MessageBox.Show("Start time in row "+(i+1)+"is Lesser than End Time in row "+i);
+                        return;
+                    }
+                }
+                try
+                {
+                    TimeSpan t1, t2;
+                    t1 = converttotimespan(table.Rows[i][1].ToString());
+                    t2 = converttotimespan(table.Rows[i][2].ToString());
+                    // Shorter than 99 ms is flagged. Example: 01,000 to 01,090 fails, and 01,000
+                    // to 01,100 passes.
+                    if (t2.Subtract(t1).TotalMilliseconds < 99)
+                    {
+                        MessageBox.Show("Difference between Start time and End Time is less in row "+(i+1));
+                        return; 
+                    }
+                }
+                catch (Exception erro)
+                {
+                    MessageBox.Show("Error in Format in row " + (i + 1));
+                    return;
+                }
+            }
+            if (i == table.Rows.Count) MessageBox.Show("NO Error Found.");
+        }
+        //Add Row here
+        private void addRowHereToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DataRow newrow = table.NewRow();
+            int cureent = dataGridView1.SelectedCells[0].RowIndex;
+            // The new row is inserted above the selected one and fills the gap. It starts at the
+            // end of the row above, or at 10 ms for the first row, and ends at the selected row's
+            // start.
+            if (cureent > 0)
+            {
+                newrow[0] = Convert.ToInt32(table.Rows[cureent - 1][0]) + 1; //No
+                newrow[1] = table.Rows[cureent - 1][2]; //start
+            }
+            else
+            {
+                newrow[0] = 1; //No
+                newrow[1] = "00:00:00,010"; //start
+            }
+            newrow[2] = table.Rows[cureent][1]; //end
+            try
+            {
+                newrow[3] = Clipboard.GetText().Trim();
+            }
+            catch (ExternalException efe)
+            {
+                newrow[3] = "RunTime Exception";
+            }
+            catch (System.Threading.ThreadStateException e1)
+            {
+                newrow[3] = "Threading Exception";
+            }
+            //addrow ui
+            table.Rows.InsertAt(newrow, cureent);
+
+            // Rows from the insert point on are renumbered, overwriting the number set above.
+            for (int i = cureent; i < table.Rows.Count; ++i)
+            {
+                table.Rows[i][0] = i + 1;
+
+            }
+            dataGridView1.Rows[cureent].Selected = true;
+            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+            
+        }
+        //check for subtile drag drop file
+        private void dataGridView1_DragDrop(object sender, DragEventArgs e)
+        {
+            // Only the first dropped file is used. The extension test ignores case.
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+            string file = files[0];
+            if (Path.GetExtension(file).Equals(".srt", StringComparison.InvariantCultureIgnoreCase))
+            {
+                opensubtitle(file);
+            }
+            else
+            {
+                MessageBox.Show("Not a srt file");
+            }
+        }
+        //for drop to gridview
+        private void dataGridView1_DragEnter(object sender, DragEventArgs e)
+        {
+            // Any file drop is accepted here; the extension is checked on drop.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+                e.Effect = DragDropEffects.All;
+            else e.Effect = DragDropEffects.None;
+        }
+        //new subtili clearing tabel
+        private void newSubtitleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Go for new Subtile","New Subtitle",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1)==DialogResult.Yes)
+                table.Clear();
+            
+        }
+
+        //edit end
+        private void btnEditEnd_Click(object sender, EventArgs e)
+        {
+            txtEnd.Text = getcurrenttime().ToString().Replace('.', ',').Substring(0, 12);
+            // If the new end falls before the start, the start is lowered to match.
+            if (table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString().CompareTo(table.Rows[dataGridView1.SelectedCells[0].RowIndex][2]) > 0)
+                table.Rows[dataGridView1.SelectedCells[0].RowIndex][1] = table.Rows[dataGridView1.SelectedCells[0].RowIndex][2];
+        }
+        //change whole table with delay code
+        private void delayToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int value=10;
+            int tempFrom=0, tempTo;
+            tempTo = table.Rows.Count;
+            bool x;
+            using (delay d=new delay())
+            {
+                if (table.Rows.Count>0)
+                {
+                    d.ShowDialog();
+                    x=d.All;
+                if (x==false)
+                {
+                    // From and To are 1-based and inclusive. From becomes a 0-based start, and To
+                    // serves as the exclusive upper bound.
+                    tempFrom = d.From - 1;
+                    if (tempTo < table.Rows.Count)
+                        tempTo = d.To;
+                }
+                else
+                {
+                    tempFrom = 0;
+                    tempTo = table.Rows.Count;
+                }
+                
+                // The delay is added in milliseconds, so a negative value shifts lines earlier.
+                value = d.DelayValue;
+                TimeSpan minus = new TimeSpan(0, 0, 0, 0, value);
+                
+                //go through frompoit to toposition
+                int i;
+                for (i = tempFrom; i < tempTo; ++i)
+                {
+                    TimeSpan start, end;
+
+                    start = converttotimespan(table.Rows[i][1].ToString()).Add(minus);
+                    end = converttotimespan(table.Rows[i][2].ToString()).Add(minus);
+                    // A negative TimeSpan prints with a leading '-', which sorts below
+                    // "00:00:00.010". Rows that would start at or before 10 ms are left unchanged
+                    // and reported.
+                    if (start.ToString().Substring(0, 12).CompareTo("00:00:00.010") > 0)
+                    {
+                        table.Rows[i][1] = start.ToString().Replace('.', ',').Substring(0, 12);
+                        table.Rows[i][2] = end.ToString().Replace('.', ',').Substring(0, 12);
+                    }
+                    else
+                        MessageBox.Show("Negetive time in "+(i+1)+"row");
+                }
+                //update ui
+                dataGridView1.Refresh();
+                // Selects the last row the loop reached.
+                dataGridView1.Rows[i-1].Selected = true;
+                dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                }
+                else
+                    MessageBox.Show("No data has been added");
+            }
+        }
+
+        
+ 
+        #endregion
+
+    }
+}
