@@ -591,10 +591,6 @@ namespace DalteNex
                     table.Rows[i][0] = i + 1;
                 }
             }
-            else
-            {
-                table.Clear();
-            }
         }
             //checkinhgg simple error’ST-TIME’ IS GREATER THAN OR EQUAL TO ’END- TIME
         private void checkForErrorToolStripMenuItem_Click(object sender, EventArgs e)
