@@ -91,8 +91,7 @@ namespace DalteNex
             //for first
             if (t.Ticks == 0)
             {
-                // A zero TimeSpan prints as "00:00:00" with no fraction, which the 12-character
-                // cut below cannot take. Starting at 10 ms avoids that.
+                // The first line starts at 10 ms at the earliest, never at zero.
                 t = new TimeSpan(0,0,0,0,10);
             }
             if (table.Rows.Count > 0)
@@ -109,10 +108,10 @@ namespace DalteNex
                 {
                     // The previous line is closed at the new start only if its end still equals
                     // its start, or if no end has been set by hand since the last add.
-                    table.Rows[table.Rows.Count - 1][2]=t.ToString().Replace('.', ',').Substring(0, 12);
+                    table.Rows[table.Rows.Count - 1][2]=t.ToString(@"hh\:mm\:ss\,fff");
                 }
                 //add 10 milisecond is start and end is same
-                if (t.ToString().Replace('.', ',').Substring(0, 12) == table.Rows[table.Rows.Count - 1][2].ToString())
+                if (t.ToString(@"hh\:mm\:ss\,fff") == table.Rows[table.Rows.Count - 1][2].ToString())
                 {
                     // Keep a 10 ms gap so the two lines never share a boundary. Example: previous
                     // end 00:00:05,000 and player at 4.2 s gives a start of 00:00:05,010.
@@ -120,10 +119,10 @@ namespace DalteNex
                     t = t.Add(plus);
                 }
             }
-            // TimeSpan text "00:00:05.0100000" becomes "00:00:05,010". The line starts with zero
+            // TimeSpan 00:00:05.0100000 is written "00:00:05,010". The line starts with zero
             // length; its end is set later.
-            newrow[1] = t.ToString().Replace('.', ',').Substring(0, 12);//start
-            newrow[2] = t.ToString().Replace('.', ',').Substring(0, 12);//end
+            newrow[1] = t.ToString(@"hh\:mm\:ss\,fff");//start
+            newrow[2] = t.ToString(@"hh\:mm\:ss\,fff");//end
             try
             {
                 // Clipboard access throws ExternalException when another process holds the
@@ -145,7 +144,7 @@ namespace DalteNex
             dataGridView1.Rows[table.Rows.Count - 1].Selected = true;
             // Selecting the new row fires SelectionChanged. That rewrites txtEnd and clears
             // alsoChangeEnd through txtEnd_TextChanged, so the flags are reset at the end.
-            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+            dataGridView1.CurrentCell = dataGridView1.Rows[table.Rows.Count - 1].Cells[0];
             //seek to current time
             TimeSpan ts = converttotimespan(dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[1].Value.ToString());
             // The player position is in seconds. Example: 00:01:05,120 gives 65.12.
@@ -173,9 +172,8 @@ namespace DalteNex
             int mili;
             try
             {
-                // Milliseconds are the first three digits after the last '.' of the number's text.
-                // If that substring cannot be taken, they fall back to zero.
-                mili = Convert.ToInt32(d.ToString().Substring(d.ToString().LastIndexOf('.') + 1, 3));
+                // Milliseconds are the first three digits of the fraction: 9.5 gives 500.
+                mili = (int)((decimal)d * 1000 % 1000);
             }
             catch (ArgumentOutOfRangeException oor)
             {
@@ -192,7 +190,7 @@ namespace DalteNex
         {
             // Filling the three text boxes fires their TextChanged handlers. They write the same
             // values back into the row and clear alsoChangeEnd.
-            if (table.Rows.Count > 0)
+            if (dataGridView1.SelectedRows.Count == 1 && dataGridView1.SelectedRows[0].DataBoundItem != null)
             {
                 //show value
                 txtStart.Text = dataGridView1.SelectedCells[1].Value.ToString();
@@ -217,16 +215,19 @@ namespace DalteNex
         /// </summary>
         private void txtStart_TextChanged(object sender, EventArgs e)
         {
-            dataGridView1.SelectedCells[1].Value = txtStart.Text;
+            if (dataGridView1.SelectedCells.Count > 0)
+                dataGridView1.SelectedCells[1].Value = txtStart.Text;
         }
         private void txtEnd_TextChanged(object sender, EventArgs e)
         {
-            dataGridView1.SelectedCells[2].Value = txtEnd.Text;
+            if (dataGridView1.SelectedCells.Count > 0)
+                dataGridView1.SelectedCells[2].Value = txtEnd.Text;
             alsoChangeEnd = false;
         }
         private void txtSubtitle_TextChanged(object sender, EventArgs e)
         {
-            dataGridView1.SelectedCells[3].Value = txtSubtitle.Text;
+            if (dataGridView1.SelectedCells.Count > 0)
+                dataGridView1.SelectedCells[3].Value = txtSubtitle.Text;
         }
 
         //timespan converter
@@ -251,8 +252,8 @@ namespace DalteNex
             ts = ts.Subtract(change);
             if ((ts > zero) == true)
             {
-                txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
-                dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+                txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
+                dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             //chage above end start
             if (dataGridView1.SelectedCells[0].RowIndex > 0)
@@ -266,7 +267,7 @@ namespace DalteNex
                     above = ts;
                     TimeSpan minus = new TimeSpan(0, 0, 0, 0, 10);
                     above = above.Subtract(minus);
-                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex - 1].Cells[2].Value = above.ToString().Replace('.', ',').Substring(0, 12);
+                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex - 1].Cells[2].Value = above.ToString(@"hh\:mm\:ss\,fff");
 
                 }
             }
@@ -281,13 +282,13 @@ namespace DalteNex
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
             ts = ts.Add(change);
-            txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
-            dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
+            dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             TimeSpan endtime = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
             if (endtime <= ts)
             {
-                dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
-                txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+                dataGridView1.SelectedCells[2].Value = ts.ToString(@"hh\:mm\:ss\,fff");
+                txtEnd.Text = ts.ToString(@"hh\:mm\:ss\,fff");
             }
         }
         /// <summary>
@@ -303,14 +304,14 @@ namespace DalteNex
             ts = ts.Subtract(change);
             if ((ts > zero) == true)
             {
-                txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
-                dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+                txtEnd.Text = ts.ToString(@"hh\:mm\:ss\,fff");
+                dataGridView1.SelectedCells[2].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             TimeSpan start = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
             if ((start > ts) == true)
             {
-                dataGridView1.SelectedCells[1].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
-                txtStart.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
+                dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
+                txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
             }
         }
         /// <summary>
@@ -323,8 +324,8 @@ namespace DalteNex
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
             ts = ts.Add(change);
-            txtEnd.Text = ts.ToString().Replace('.', ',').Substring(0, 12);
-            dataGridView1.SelectedCells[2].Value = ts.ToString().Replace('.', ',').Substring(0, 12);
+            txtEnd.Text = ts.ToString(@"hh\:mm\:ss\,fff");
+            dataGridView1.SelectedCells[2].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             if (dataGridView1.SelectedCells[0].RowIndex < table.Rows.Count - 1)
             {
                 TimeSpan nextstart = converttotimespan(dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value.ToString());
@@ -332,7 +333,7 @@ namespace DalteNex
                 {
                     TimeSpan plus = new TimeSpan(0, 0, 0, 0, 10);
                     nextstart = ts.Add(plus);
-                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value = nextstart.ToString().Replace('.', ',').Substring(0, 12);
+                    dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value = nextstart.ToString(@"hh\:mm\:ss\,fff");
 
                 }
             }
@@ -351,7 +352,7 @@ namespace DalteNex
         {
             // Writing txtStart updates the row first, so the comparison below already sees the new
             // start. An end earlier than it is raised to match.
-            txtStart.Text = getcurrenttime().ToString().Replace('.', ',').Substring(0,12);
+            txtStart.Text = getcurrenttime().ToString(@"hh\:mm\:ss\,fff");
             if (table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString().CompareTo(table.Rows[dataGridView1.SelectedCells[0].RowIndex][2]) > 0)
                 txtEnd.Text = table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString();
         }
@@ -398,9 +399,8 @@ namespace DalteNex
             String endtime;
             try
             {
-                // A position on a whole second prints with no fraction, so the 12-character cut
-                // throws. That tick is skipped.
-                endtime = getcurrenttime().ToString().Replace('.', ',').Substring(0, 12);
+                // The position is written in the rows' hh:mm:ss,fff form, so it compares with them.
+                endtime = getcurrenttime().ToString(@"hh\:mm\:ss\,fff");
             }
             catch (ArgumentOutOfRangeException tor)
             {
@@ -416,7 +416,7 @@ namespace DalteNex
                     lblSubtitle.Text = table.Rows[rowCount][3].ToString();
                     // Selecting the row fires SelectionChanged, so the text boxes follow playback.
                     dataGridView1.Rows[rowCount].Selected = true;
-                    dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[rowCount].Cells[0];
                     break;
                 }
             }
@@ -556,7 +556,7 @@ namespace DalteNex
                     txtEnd.Text = table.Rows[0][2].ToString();
                     txtSubtitle.Text = table.Rows[0][3].ToString();
                     dataGridView1.Rows[0].Selected = true;
-                    dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
                 }
             }
         }
@@ -569,7 +569,7 @@ namespace DalteNex
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             dataGridView1.Rows[e.RowIndex].Selected = true;
-            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+            dataGridView1.CurrentCell = dataGridView1.Rows[e.RowIndex].Cells[0];
         }
         //play on double click
         private void dataGridView1_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -579,6 +579,13 @@ namespace DalteNex
             axWindowsMediaPlayer1.Ctlcontrols.currentPosition = d;
             axWindowsMediaPlayer1.Ctlcontrols.play();
         }
+        //Mono raises no RowHeaderMouseDoubleClick; a double click on a row header comes here
+        private void dataGridView1_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dataGridView1.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                dataGridView1_RowHeaderMouseDoubleClick(sender, new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X, e.Y, e));
+        }
         //renumber in order
         private void dataGridView1_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
@@ -586,11 +593,13 @@ namespace DalteNex
             int i = e.RowIndex;
             if (table.Rows.Count > 0)
             {
-                for (; i < table.Rows.Count; ++i)
+                for (; i < dataGridView1.Rows.Count; ++i)
                 {
-                    table.Rows[i][0] = i + 1;
+                    dataGridView1.Rows[i].Cells[0].Value = i + 1;
                 }
             }
+            // Under Mono the selection moves before the row is gone; the boxes follow it here.
+            dataGridView1_SelectionChanged(sender, e);
         }
             //checkinhgg simple error’ST-TIME’ IS GREATER THAN OR EQUAL TO ’END- TIME
         private void checkForErrorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -685,7 +694,7 @@ namespace DalteNex
 
             }
             dataGridView1.Rows[cureent].Selected = true;
-            dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+            dataGridView1.CurrentCell = dataGridView1.Rows[cureent].Cells[0];
             
         }
         //check for subtile drag drop file
@@ -722,7 +731,7 @@ namespace DalteNex
         //edit end
         private void btnEditEnd_Click(object sender, EventArgs e)
         {
-            txtEnd.Text = getcurrenttime().ToString().Replace('.', ',').Substring(0, 12);
+            txtEnd.Text = getcurrenttime().ToString(@"hh\:mm\:ss\,fff");
             // If the new end falls before the start, the start is lowered to match.
             if (table.Rows[dataGridView1.SelectedCells[0].RowIndex][1].ToString().CompareTo(table.Rows[dataGridView1.SelectedCells[0].RowIndex][2]) > 0)
                 table.Rows[dataGridView1.SelectedCells[0].RowIndex][1] = table.Rows[dataGridView1.SelectedCells[0].RowIndex][2];
@@ -771,8 +780,8 @@ namespace DalteNex
                     // and reported.
                     if (start.ToString().Substring(0, 12).CompareTo("00:00:00.010") > 0)
                     {
-                        table.Rows[i][1] = start.ToString().Replace('.', ',').Substring(0, 12);
-                        table.Rows[i][2] = end.ToString().Replace('.', ',').Substring(0, 12);
+                        table.Rows[i][1] = start.ToString(@"hh\:mm\:ss\,fff");
+                        table.Rows[i][2] = end.ToString(@"hh\:mm\:ss\,fff");
                     }
                     else
                         MessageBox.Show("Negetive time in "+(i+1)+"row");
@@ -781,7 +790,7 @@ namespace DalteNex
                 dataGridView1.Refresh();
                 // Selects the last row the loop reached.
                 dataGridView1.Rows[i-1].Selected = true;
-                dataGridView1.CurrentCell = dataGridView1.SelectedCells[0];
+                dataGridView1.CurrentCell = dataGridView1.Rows[i-1].Cells[0];
                 }
                 else
                     MessageBox.Show("No data has been added");
