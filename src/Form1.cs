@@ -754,7 +754,7 @@ namespace DalteNex
                     // From and To are 1-based and inclusive. From becomes a 0-based start, and To
                     // serves as the exclusive upper bound.
                     tempFrom = d.From - 1;
-                    if (tempTo < table.Rows.Count)
+                    if (d.To < table.Rows.Count)
                         tempTo = d.To;
                 }
                 else
@@ -775,10 +775,9 @@ namespace DalteNex
 
                     start = converttotimespan(table.Rows[i][1].ToString()).Add(minus);
                     end = converttotimespan(table.Rows[i][2].ToString()).Add(minus);
-                    // A negative TimeSpan prints with a leading '-', which sorts below
-                    // "00:00:00.010". Rows that would start at or before 10 ms are left unchanged
+                    // Rows that would start at or before 10 ms, or below zero, are left unchanged
                     // and reported.
-                    if (start.ToString().Substring(0, 12).CompareTo("00:00:00.010") > 0)
+                    if (start > new TimeSpan(0, 0, 0, 0, 10))
                     {
                         table.Rows[i][1] = start.ToString(@"hh\:mm\:ss\,fff");
                         table.Rows[i][2] = end.ToString(@"hh\:mm\:ss\,fff");
