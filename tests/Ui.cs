@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -61,9 +63,46 @@ namespace DalteNex.Tests
         {
             return dialog =>
             {
-                All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                FileNameBox(dialog).Text = path;
                 All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
             };
+        }
+
+        // The three-row file of the tests; the file's own numbers are not 1..3, and row 2 has two lines.
+        public const string ThreeRows = "5\r\n00:00:01,000 --> 00:00:04,000\r\nFirst line\r\n\r\n6\r\n00:00:04,900 --> 00:00:06,500\r\nSecond line\r\nsecond part\r\n\r\n7\r\n00:00:07,000 --> 00:00:09,000\r\nThird line\r\n\r\n";
+
+        // Writes a file into a new temporary folder and gives its path.
+        public static string File(string name, string text)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, name);
+            System.IO.File.WriteAllText(path, text);
+            return path;
+        }
+
+        // Starts Form1 and opens a subtitle file through File > Open Subtitle.
+        public static Form1 StartWith(string subtitle)
+        {
+            Form1 form = Start();
+            Answer(() => Click(form, "openSubtitleToolStripMenuItem"), Choose(subtitle));
+            return form;
+        }
+
+        public static Form1 StartWithThreeRows()
+        {
+            return StartWith(File("a.srt", ThreeRows));
+        }
+
+        // A row of the table as "Num Start End Text".
+        public static string Row(Form form, int row)
+        {
+            return string.Join(" ", Table(form).Rows[row].ItemArray);
+        }
+
+        public static ComboBox FileNameBox(Form dialog)
+        {
+            return All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
         }
 
         public static IEnumerable<Control> All(Control parent)
@@ -87,8 +126,35 @@ namespace DalteNex.Tests
             if (found.Length > 0)
                 ((Button)found[0]).PerformClick();
             else
-                form.MainMenuStrip.Items.Find(name, true)[0].PerformClick();
+                MenuItem(form.MainMenuStrip.Items, name).PerformClick();
+        }
+
+        static ToolStripItem MenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripMenuItem item in items)
+            {
+                ToolStripItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        // Clicks (or double-clicks) a cell of the grid with the mouse; column -1 is the row header.
+        public static void ClickCell(Form form, int row, int column, int clicks = 1)
+        {
+            DataGridView grid = Grid(form);
+            Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            var mouse = new MouseEventArgs(MouseButtons.Left, clicks, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Raise(grid, "OnMouseDown", mouse);
+            Raise(grid, "OnMouseUp", mouse);
+            if (clicks == 2) Raise(grid, "OnMouseDoubleClick", mouse);
             Application.DoEvents();
+        }
+
+        // Raises a control's own event as Windows Forms does when the user acts on it.
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
         public static DataGridView Grid(Form form)
