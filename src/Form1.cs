@@ -189,7 +189,8 @@ namespace DalteNex
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
             // Filling the three text boxes fires their TextChanged handlers. They write the same
-            // values back into the row and clear alsoChangeEnd.
+            // values back into the row and clear alsoChangeEnd. Under Mono the event also comes
+            // with no row selected, and for a row whose data is already removed; both are skipped.
             if (dataGridView1.SelectedRows.Count == 1 && dataGridView1.SelectedRows[0].DataBoundItem != null)
             {
                 //show value

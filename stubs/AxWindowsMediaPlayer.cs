@@ -68,12 +68,6 @@ namespace AxWMPLib
 {
     public class _WMPOCXEvents_PlayStateChangeEvent
     {
-        public int newState;
-
-        public _WMPOCXEvents_PlayStateChangeEvent(int newState)
-        {
-            this.newState = newState;
-        }
     }
 
     public delegate void _WMPOCXEvents_PlayStateChangeEventHandler(object sender, _WMPOCXEvents_PlayStateChangeEvent e);
@@ -124,7 +118,7 @@ namespace AxWMPLib
             repaint.Enabled = state == WMPLib.WMPPlayState.wmppsPlaying;
             Invalidate();
             if (PlayStateChange != null)
-                PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent((int)state));
+                PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent());
         }
 
         protected override void OnClick(EventArgs e)
