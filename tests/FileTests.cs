@@ -42,9 +42,7 @@ namespace DalteNex.Tests
             {
                 Assert.Equal(Opened, Rows(form));
                 Assert.Equal(0, Ui.Grid(form).CurrentCell.RowIndex);
-                Assert.Equal("00:00:01,000", Ui.Find<TextBox>(form, "txtStart").Text);
-                Assert.Equal("00:00:04,000", Ui.Find<TextBox>(form, "txtEnd").Text);
-                Assert.Equal("First line", Ui.Find<TextBox>(form, "txtSubtitle").Text);
+                Assert.Equal("00:00:01,000 00:00:04,000 First line", Ui.Boxes(form));
             }
         }
 

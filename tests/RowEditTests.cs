@@ -18,9 +18,7 @@ namespace DalteNex.Tests
             using (Form1 form = Ui.StartWithThreeRows())
             {
                 Ui.ClickCell(form, 2, 1);
-                Assert.Equal("00:00:07,000", Ui.Find<TextBox>(form, "txtStart").Text);
-                Assert.Equal("00:00:09,000", Ui.Find<TextBox>(form, "txtEnd").Text);
-                Assert.Equal("Third line", Ui.Find<TextBox>(form, "txtSubtitle").Text);
+                Assert.Equal("00:00:07,000 00:00:09,000 Third line", Ui.Boxes(form));
             }
         }
 

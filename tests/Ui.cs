@@ -94,6 +94,12 @@ namespace DalteNex.Tests
             return StartWith(File("a.srt", ThreeRows));
         }
 
+        // The Start, End and Text boxes as "Start End Text".
+        public static string Boxes(Form form)
+        {
+            return string.Join(" ", new[] { "txtStart", "txtEnd", "txtSubtitle" }.Select(name => Find<TextBox>(form, name).Text));
+        }
+
         // A row of the table as "Num Start End Text".
         public static string Row(Form form, int row)
         {
