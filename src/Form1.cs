@@ -244,7 +244,8 @@ namespace DalteNex
         /// </summary> 
         private void btnPreStart_Click(object sender, EventArgs e)
         {
-            // The start moves back by the step value, but only while the result stays above 10 ms.
+            // The start moves back by the step value, but only while the result stays above 10 ms;
+            // else nothing changes.
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
             TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
@@ -257,7 +258,7 @@ namespace DalteNex
                 dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             //chage above end start
-            if (dataGridView1.SelectedCells[0].RowIndex > 0)
+            if (dataGridView1.SelectedCells[0].RowIndex > 0 && ts > zero)
             {
                 // If the row above now ends after this start, its end is pulled back to 10 ms
                 // before it. Example: start 5,000 with step 100 gives 4,900, and an above end of
@@ -298,7 +299,7 @@ namespace DalteNex
         private void btnPreEnd_Click(object sender, EventArgs e)
         {
             // The end moves back by the step value but not to 10 ms or below. If the start is then
-            // after the end, the start is pulled to the end.
+            // after the moved end, the start is pulled to the end.
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
             TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
@@ -309,7 +310,7 @@ namespace DalteNex
                 dataGridView1.SelectedCells[2].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             TimeSpan start = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
-            if ((start > ts) == true)
+            if ((start > ts) == true && ts > zero)
             {
                 dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
                 txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
