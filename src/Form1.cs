@@ -570,8 +570,16 @@ namespace DalteNex
         //clicking change table focus
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on a column header comes with row index -1 and selects nothing.
+            if (e.RowIndex < 0)
+                return;
             dataGridView1.Rows[e.RowIndex].Selected = true;
             dataGridView1.CurrentCell = dataGridView1.Rows[e.RowIndex].Cells[0];
+        }
+        //no sorting: the grid keeps the table's order, since handlers use one row index for both
+        private void dataGridView1_ColumnAdded(object sender, DataGridViewColumnEventArgs e)
+        {
+            e.Column.SortMode = DataGridViewColumnSortMode.NotSortable;
         }
         //play on double click
         private void dataGridView1_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -19,6 +19,12 @@ namespace DalteNex.Tests
             {
                 Ui.ClickCell(form, 2, 1);
                 Assert.Equal("00:00:07,000 00:00:09,000 Third line", Ui.Boxes(form));
+
+                // A column header click keeps the table's order and the selection.
+                Ui.ClickCell(form, -1, 3);
+                Ui.ClickCell(form, -1, 3);
+                Assert.Equal("First line", Ui.Grid(form).Rows[0].Cells[3].Value);
+                Assert.Equal("00:00:07,000 00:00:09,000 Third line", Ui.Boxes(form));
             }
         }
 

@@ -153,6 +153,7 @@ namespace DalteNex.Tests
             var mouse = new MouseEventArgs(MouseButtons.Left, clicks, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
             Raise(grid, "OnMouseDown", mouse);
             Raise(grid, "OnMouseUp", mouse);
+            Raise(grid, "OnMouseClick", mouse);
             if (clicks == 2) Raise(grid, "OnMouseDoubleClick", mouse);
             Application.DoEvents();
         }
