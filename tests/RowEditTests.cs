@@ -77,6 +77,10 @@ namespace DalteNex.Tests
                 Player(form).currentPosition = 3;
                 Ui.Click(form, "btnAddRow");
                 Assert.Equal("6 00:00:12,270 00:00:12,270 From the clipboard", Ui.Row(form, 5));
+                Player(form).stop();
+                Player(form).currentPosition = 15;
+                Ui.Click(form, "btnAddRow");
+                Assert.Equal("7 00:00:15,010 00:00:15,010 From the clipboard", Ui.Row(form, 6));
             }
         }
 
