@@ -50,7 +50,7 @@ namespace DalteNex
             this.saveSubtileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newSubtitleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sdubtileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subtitleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.checkForErrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addRowHereToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.delayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -225,7 +225,7 @@ namespace DalteNex
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.sdubtileToolStripMenuItem,
+            this.subtitleToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -286,15 +286,15 @@ namespace DalteNex
             this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // sdubtileToolStripMenuItem
+            // subtitleToolStripMenuItem
             // 
-            this.sdubtileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.subtitleToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.checkForErrorToolStripMenuItem,
             this.addRowHereToolStripMenuItem,
             this.delayToolStripMenuItem});
-            this.sdubtileToolStripMenuItem.Name = "sdubtileToolStripMenuItem";
-            this.sdubtileToolStripMenuItem.Size = new System.Drawing.Size(59, 20);
-            this.sdubtileToolStripMenuItem.Text = "Subtitle";
+            this.subtitleToolStripMenuItem.Name = "subtitleToolStripMenuItem";
+            this.subtitleToolStripMenuItem.Size = new System.Drawing.Size(59, 20);
+            this.subtitleToolStripMenuItem.Text = "Subtitle";
             // 
             // checkForErrorToolStripMenuItem
             // 
@@ -433,7 +433,7 @@ namespace DalteNex
         private System.Windows.Forms.ToolStripMenuItem openSubtitleToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveSubtileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sdubtileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subtitleToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem checkForErrorToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tipsToolStripMenuItem;
