@@ -667,21 +667,21 @@ namespace DalteNex
         private void addRowHereToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataRow newrow = table.NewRow();
-            int cureent = dataGridView1.SelectedCells[0].RowIndex;
+            int current = dataGridView1.SelectedCells[0].RowIndex;
             // The new row is inserted above the selected one and fills the gap. It starts at the
             // end of the row above, or at 10 ms for the first row, and ends at the selected row's
             // start.
-            if (cureent > 0)
+            if (current > 0)
             {
-                newrow[0] = Convert.ToInt32(table.Rows[cureent - 1][0]) + 1; //No
-                newrow[1] = table.Rows[cureent - 1][2]; //start
+                newrow[0] = Convert.ToInt32(table.Rows[current - 1][0]) + 1; //No
+                newrow[1] = table.Rows[current - 1][2]; //start
             }
             else
             {
                 newrow[0] = 1; //No
                 newrow[1] = "00:00:00,010"; //start
             }
-            newrow[2] = table.Rows[cureent][1]; //end
+            newrow[2] = table.Rows[current][1]; //end
             try
             {
                 newrow[3] = Clipboard.GetText().Trim();
@@ -695,16 +695,16 @@ namespace DalteNex
                 newrow[3] = "Threading Exception";
             }
             //addrow ui
-            table.Rows.InsertAt(newrow, cureent);
+            table.Rows.InsertAt(newrow, current);
 
             // Rows from the insert point on are renumbered, overwriting the number set above.
-            for (int i = cureent; i < table.Rows.Count; ++i)
+            for (int i = current; i < table.Rows.Count; ++i)
             {
                 table.Rows[i][0] = i + 1;
 
             }
-            dataGridView1.Rows[cureent].Selected = true;
-            dataGridView1.CurrentCell = dataGridView1.Rows[cureent].Cells[0];
+            dataGridView1.Rows[current].Selected = true;
+            dataGridView1.CurrentCell = dataGridView1.Rows[current].Cells[0];
             
         }
         //check for subtile drag drop file
