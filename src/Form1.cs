@@ -463,7 +463,7 @@ namespace DalteNex
             MessageBox.Show("The file could not be read:");
             return;
         }
-        String email;
+        String line;
         DataRow newrow;
         int type=0;
         using (StreamReader sr = srr)
@@ -476,9 +476,9 @@ namespace DalteNex
                 // At end of file ReadLine returns null and Trim throws NullReferenceException. The
                 // catch below treats that as the end of input, so the loop never ends by its own
                 // test.
-                while ((email = sr.ReadLine().Trim()) != null)
+                while ((line = sr.ReadLine().Trim()) != null)
                 {
-                    #region mm
+                    #region read one line of the srt file
                     //srt file format
                     //4 lines stucture
                     /*0: Number(It doesnot Matter)
@@ -490,7 +490,7 @@ namespace DalteNex
 
                     // if empty lines 
 
-                    if (email == String.Empty)
+                    if (line == String.Empty)
                     {
                         //if number discard
                         if (type == 0)
@@ -504,11 +504,11 @@ namespace DalteNex
                             // A blank line after text ends the line block only if the next line
                             // parses as an integer. Otherwise that line is kept as more text of
                             // the same subtitle.
-                            email = sr.ReadLine().Trim();
+                            line = sr.ReadLine().Trim();
 
                             //if Integer
                             try
-                            { Convert.ToInt32(email); type = 0; }
+                            { Convert.ToInt32(line); type = 0; }
 
                             //if text
                             catch (FormatException fr)
@@ -520,9 +520,9 @@ namespace DalteNex
                     {
                         // Multi-line text is joined with CRLF.
                         if (table.Rows[rowcount][3].ToString() == "")
-                            table.Rows[rowcount][3] = email;
+                            table.Rows[rowcount][3] = line;
                         else
-                            table.Rows[rowcount][3]  += "\r\n" + email;
+                            table.Rows[rowcount][3]  += "\r\n" + line;
                     }
                     //id dateime filter and read
                     if (type == 1)
@@ -530,8 +530,8 @@ namespace DalteNex
                         // Fixed positions: in "00:00:01,000 --> 00:00:04,000" the start is chars
                         // 0–11 and the end chars 17–28, since the arrow with its spaces takes 5
                         // chars.
-                        table.Rows[rowcount][1] = email.Substring(0, 12);
-                        table.Rows[rowcount][2] = email.Substring(17, 12);
+                        table.Rows[rowcount][1] = line.Substring(0, 12);
+                        table.Rows[rowcount][2] = line.Substring(17, 12);
                         type = 2;
                     }
                     //if Integer
