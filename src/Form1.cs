@@ -247,24 +247,24 @@ namespace DalteNex
             // The start moves back by the step value, but only while the result stays above 10 ms;
             // else nothing changes.
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
-            TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
+            TimeSpan minimum = new TimeSpan(0, 0, 0, 0, 10);
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
             alsoChangeEnd = true;
             //change particular start value
             ts = ts.Subtract(change);
-            if ((ts > zero) == true)
+            if (ts > minimum)
             {
                 txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
                 dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             //chage above end start
-            if (dataGridView1.SelectedCells[0].RowIndex > 0 && ts > zero)
+            if (dataGridView1.SelectedCells[0].RowIndex > 0 && ts > minimum)
             {
                 // If the row above now ends after this start, its end is pulled back to 10 ms
                 // before it. Example: start 5,000 with step 100 gives 4,900, and an above end of
                 // 4,950 becomes 4,890.
                 TimeSpan above = converttotimespan(dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex - 1].Cells[2].Value.ToString());
-                if ((above > ts) == true)
+                if (above > ts)
                 {
                     above = ts;
                     TimeSpan minus = new TimeSpan(0, 0, 0, 0, 10);
@@ -301,16 +301,16 @@ namespace DalteNex
             // The end moves back by the step value but not to 10 ms or below. If the start is then
             // after the moved end, the start is pulled to the end.
             TimeSpan ts = converttotimespan(dataGridView1.SelectedCells[2].Value.ToString());
-            TimeSpan zero = new TimeSpan(0, 0, 0, 0, 10);
+            TimeSpan minimum = new TimeSpan(0, 0, 0, 0, 10);
             TimeSpan change = new TimeSpan(0, 0, 0, 0, (int)(numericUpDown1.Value));
             ts = ts.Subtract(change);
-            if ((ts > zero) == true)
+            if (ts > minimum)
             {
                 txtEnd.Text = ts.ToString(@"hh\:mm\:ss\,fff");
                 dataGridView1.SelectedCells[2].Value = ts.ToString(@"hh\:mm\:ss\,fff");
             }
             TimeSpan start = converttotimespan(dataGridView1.SelectedCells[1].Value.ToString());
-            if ((start > ts) == true && ts > zero)
+            if (start > ts && ts > minimum)
             {
                 dataGridView1.SelectedCells[1].Value = ts.ToString(@"hh\:mm\:ss\,fff");
                 txtStart.Text = ts.ToString(@"hh\:mm\:ss\,fff");
@@ -331,7 +331,7 @@ namespace DalteNex
             if (dataGridView1.SelectedCells[0].RowIndex < table.Rows.Count - 1)
             {
                 TimeSpan nextstart = converttotimespan(dataGridView1.Rows[dataGridView1.SelectedCells[0].RowIndex + 1].Cells[1].Value.ToString());
-                if ((nextstart < ts) == true)
+                if (nextstart < ts)
                 {
                     TimeSpan plus = new TimeSpan(0, 0, 0, 0, 10);
                     nextstart = ts.Add(plus);
