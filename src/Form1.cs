@@ -159,8 +159,7 @@ namespace DalteNex
         //get current time of the player
         private TimeSpan getcurrenttime()
         {
-            TimeSpan t = convertdoubletotime(axWindowsMediaPlayer1.Ctlcontrols.currentPosition);
-            return t;
+            return convertdoubletotime(axWindowsMediaPlayer1.Ctlcontrols.currentPosition);
         }
         //convert double to timespan
         private TimeSpan convertdoubletotime(double d)
@@ -398,11 +397,11 @@ namespace DalteNex
         //show subtitle of current time
         private void timer1_Tick(object sender, EventArgs e)
         {
-            String endtime;
+            String currenttime;
             try
             {
                 // The position is written in the rows' hh:mm:ss,fff form, so it compares with them.
-                endtime = getcurrenttime().ToString(@"hh\:mm\:ss\,fff");
+                currenttime = getcurrenttime().ToString(@"hh\:mm\:ss\,fff");
             }
             catch (ArgumentOutOfRangeException tor)
             {
@@ -413,7 +412,7 @@ namespace DalteNex
             {
                 // The first row with start <= now < end wins, using string comparison on the
                 // fixed-width form.
-                if (!(table.Rows[rowCount][1].ToString().CompareTo(endtime) > 0) && table.Rows[rowCount][2].ToString().CompareTo(endtime) > 0)
+                if (!(table.Rows[rowCount][1].ToString().CompareTo(currenttime) > 0) && table.Rows[rowCount][2].ToString().CompareTo(currenttime) > 0)
                 {
                     lblSubtitle.Text = table.Rows[rowCount][3].ToString();
                     // Selecting the row fires SelectionChanged, so the text boxes follow playback.
