@@ -748,17 +748,14 @@ namespace DalteNex
         //change whole table with delay code
         private void delayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int value=10;
             int tempFrom=0, tempTo;
             tempTo = table.Rows.Count;
-            bool x;
             using (delay d=new delay())
             {
                 if (table.Rows.Count>0)
                 {
                     d.ShowDialog();
-                    x=d.All;
-                if (x==false)
+                if (!d.All)
                 {
                     // From and To are 1-based and inclusive. From becomes a 0-based start, and To
                     // serves as the exclusive upper bound.
@@ -773,8 +770,7 @@ namespace DalteNex
                 }
                 
                 // The delay is added in milliseconds, so a negative value shifts lines earlier.
-                value = d.DelayValue;
-                TimeSpan minus = new TimeSpan(0, 0, 0, 0, value);
+                TimeSpan offset = new TimeSpan(0, 0, 0, 0, d.DelayValue);
                 
                 //go through frompoit to toposition
                 int i;
@@ -782,8 +778,8 @@ namespace DalteNex
                 {
                     TimeSpan start, end;
 
-                    start = converttotimespan(table.Rows[i][1].ToString()).Add(minus);
-                    end = converttotimespan(table.Rows[i][2].ToString()).Add(minus);
+                    start = converttotimespan(table.Rows[i][1].ToString()).Add(offset);
+                    end = converttotimespan(table.Rows[i][2].ToString()).Add(offset);
                     // Rows that would start at or before 10 ms, or below zero, are left unchanged
                     // and reported.
                     if (start > new TimeSpan(0, 0, 0, 0, 10))
