@@ -32,22 +32,22 @@ namespace DalteNex
             // Start and End are strings shaped hh:mm:ss,fff, e.g. 00:01:05,120. They are compared
             // as strings elsewhere, which matches time order only while every value keeps this
             // zero-padded 12-character form.
-            DataColumn auto = new DataColumn();
-            auto.DataType = System.Type.GetType("System.Int32");
-            auto.ColumnName = "Num";
-            table.Columns.Add(auto);
-            auto = new DataColumn();
-            auto.DataType = System.Type.GetType("System.String");
-            auto.ColumnName = "Start";
-            table.Columns.Add(auto);
-            auto = new DataColumn();
-            auto.DataType = System.Type.GetType("System.String");
-            auto.ColumnName = "End";
-            table.Columns.Add(auto);
-            auto = new DataColumn();
-            auto.DataType = System.Type.GetType("System.String");
-            auto.ColumnName = "Text";
-            table.Columns.Add(auto);
+            DataColumn column = new DataColumn();
+            column.DataType = System.Type.GetType("System.Int32");
+            column.ColumnName = "Num";
+            table.Columns.Add(column);
+            column = new DataColumn();
+            column.DataType = System.Type.GetType("System.String");
+            column.ColumnName = "Start";
+            table.Columns.Add(column);
+            column = new DataColumn();
+            column.DataType = System.Type.GetType("System.String");
+            column.ColumnName = "End";
+            table.Columns.Add(column);
+            column = new DataColumn();
+            column.DataType = System.Type.GetType("System.String");
+            column.ColumnName = "Text";
+            table.Columns.Add(column);
             
             dataGridView1.DataSource = table;
             dataGridView1.Columns[0].Width = 50;
